@@ -8,18 +8,18 @@ namespace PlayMe.Plumbing.Diagnostics.Tests
 
     public class LoggerTests
     {
-        private static LogFactory Factory(LogLevel minLevel, MemoryTarget memory)
+        private static LoggingConfiguration Rules(LogLevel minLevel, MemoryTarget memory)
         {
             var config = new LoggingConfiguration();
             config.AddRule(minLevel, LogLevel.Fatal, memory);
-            return new LogFactory { Configuration = config };
+            return config;
         }
 
         [Fact]
         public void WritesFormattedMessagesAtEnabledLevels()
         {
             var memory = new MemoryTarget { Layout = "${level}|${logger}|${message}" };
-            ILogger log = Factory(LogLevel.Debug, memory).GetLogger<Logger>("Jobs");
+            ILogger log = new LogFactory { Configuration = Rules(LogLevel.Debug, memory) }.GetLogger<Logger>("Jobs");
 
             log.Trace("trace {0}", new object[] { 0 });
             log.Debug("debug {0}", new object[] { 1 });
@@ -37,12 +37,12 @@ namespace PlayMe.Plumbing.Diagnostics.Tests
         public void LevelChecksFollowTheLoadedConfiguration()
         {
             var memory = new MemoryTarget();
-            var factory = Factory(LogLevel.Warn, memory);
+            var factory = new LogFactory { Configuration = Rules(LogLevel.Warn, memory) };
             ILogger log = factory.GetLogger<Logger>("Checks");
             bool[] Levels() => new[] { log.IsTraceEnabled, log.IsDebugEnabled, log.IsInfoEnabled, log.IsWarnEnabled, log.IsErrorEnabled, log.IsFatalEnabled };
 
             Assert.Equal(new[] { false, false, false, true, true, true }, Levels());
-            factory.Configuration = Factory(LogLevel.Trace, memory).Configuration;
+            factory.Configuration = Rules(LogLevel.Trace, memory);
             Assert.Equal(new[] { true, true, true, true, true, true }, Levels());
         }
     }
