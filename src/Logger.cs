@@ -16,46 +16,46 @@ namespace PlayMe.Plumbing.Diagnostics
         #region Explicit Interface Methods
 
         /// <summary>
-        /// Debugs the specified m.
+        /// Debugs the specified message.
         /// </summary>
-        /// <param name="m">The m.</param>
-        /// <param name="n">The n.</param>
-        void ILogger.Debug(string m, params object[] n) => base.Debug(m, n);
+        /// <param name="message">The message.</param>
+        /// <param name="args">The arguments.</param>
+        void ILogger.Debug(string message, params object[] args) => base.Debug(message, args);
 
         /// <summary>
-        /// Errors the specified m.
+        /// Errors the specified message.
         /// </summary>
-        /// <param name="m">The m.</param>
-        /// <param name="n">The n.</param>
-        void ILogger.Error(string m, params object[] n) => base.Error(m, n);
+        /// <param name="message">The message.</param>
+        /// <param name="args">The arguments.</param>
+        void ILogger.Error(string message, params object[] args) => base.Error(message, args);
 
         /// <summary>
-        /// Fatals the specified m.
+        /// Fatals the specified message.
         /// </summary>
-        /// <param name="m">The m.</param>
-        /// <param name="n">The n.</param>
-        void ILogger.Fatal(string m, params object[] n) => base.Fatal(m, n);
+        /// <param name="message">The message.</param>
+        /// <param name="args">The arguments.</param>
+        void ILogger.Fatal(string message, params object[] args) => base.Fatal(message, args);
 
         /// <summary>
-        /// Infoes the specified m.
+        /// Infoes the specified message.
         /// </summary>
-        /// <param name="m">The m.</param>
-        /// <param name="n">The n.</param>
-        void ILogger.Info(string m, params object[] n) => base.Info(m, n);
+        /// <param name="message">The message.</param>
+        /// <param name="args">The arguments.</param>
+        void ILogger.Info(string message, params object[] args) => base.Info(message, args);
 
         /// <summary>
-        /// Traces the specified m.
+        /// Traces the specified message.
         /// </summary>
-        /// <param name="m">The m.</param>
-        /// <param name="n">The n.</param>
-        void ILogger.Trace(string m, params object[] n) => base.Trace(m, n);
+        /// <param name="message">The message.</param>
+        /// <param name="args">The arguments.</param>
+        void ILogger.Trace(string message, params object[] args) => base.Trace(message, args);
 
         /// <summary>
-        /// Warns the specified m.
+        /// Warns the specified message.
         /// </summary>
-        /// <param name="m">The m.</param>
-        /// <param name="n">The n.</param>
-        void ILogger.Warn(string m, params object[] n) => base.Warn(m, n);
+        /// <param name="message">The message.</param>
+        /// <param name="args">The arguments.</param>
+        void ILogger.Warn(string message, params object[] args) => base.Warn(message, args);
 
         #endregion
 
